@@ -110,22 +110,21 @@ public class ExportDefinitionsTests
         Assert.Equal("NationalInstruments.Shell.IApplicationWarmUp", entry.Value);
     }
 
-    [Theory]
-    [InlineData("nq")]
-    [InlineData("nu")]
-    public void SharedServicesDoNotMatchNonSharedImports(string method)
+    [Fact]
+    public void SharedServicesDoNotMatchNonSharedImports()
     {
-        var exports = (Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>)Delegate.CreateDelegate(
-            typeof(Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>), typeof(ExportsDefinitions0), method);
-        ExportDefinition definition = Assert.Single(Part(exports).ExportDefinitions);
-        string identity = (string)definition.Metadata["ExportTypeIdentity"];
+        foreach (var exports in new Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>[] { ExportsDefinitions0.nq, ExportsDefinitions0.nu })
+        {
+            ExportDefinition definition = Assert.Single(Part(exports).ExportDefinitions);
+            string identity = (string)definition.Metadata["ExportTypeIdentity"];
 
-        ContractBasedImportDefinition Import(string typeIdentity, CreationPolicy policy) =>
-            new ContractBasedImportDefinition(definition.ContractName, typeIdentity, null, ImportCardinality.ZeroOrMore, false, false, policy);
+            ContractBasedImportDefinition Import(string typeIdentity, CreationPolicy policy) =>
+                new ContractBasedImportDefinition(definition.ContractName, typeIdentity, null, ImportCardinality.ZeroOrMore, false, false, policy);
 
-        Assert.False(Import(identity, CreationPolicy.NonShared).IsConstraintSatisfiedBy(definition));
-        Assert.True(Import(identity, CreationPolicy.Shared).IsConstraintSatisfiedBy(definition));
-        Assert.False(Import("Other.Identity", CreationPolicy.Shared).IsConstraintSatisfiedBy(definition));
+            Assert.False(Import(identity, CreationPolicy.NonShared).IsConstraintSatisfiedBy(definition));
+            Assert.True(Import(identity, CreationPolicy.Shared).IsConstraintSatisfiedBy(definition));
+            Assert.False(Import("Other.Identity", CreationPolicy.Shared).IsConstraintSatisfiedBy(definition));
+        }
     }
 
     [Fact]
