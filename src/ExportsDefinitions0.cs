@@ -37,7 +37,7 @@ internal static partial class ExportsDefinitions0
         // while UserVisibleAtReadiness is 2 for all ten.
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider", "Metadata", StandardDictionaryGeneratorStub.j("Weight", (object)0.0, "FeatureCategory", new string[]
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider", "Metadata", StandardDictionaryGeneratorStub.j("Weight", 0.0, "FeatureCategory", new string[]
             {
                 null,
                 "Front Panel",

@@ -10,7 +10,7 @@ internal static partial class ExportsDefinitions0 {
         // itself. MEF compares this value with the type an import asks for, so both strings have
         // to change together if IModelPropertyInfo is moved or renamed.
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Metadata", StandardDictionaryGeneratorStub.c("ModelType", "NationalInstruments.Controls.SourceModel.PictureDisplayModel", "ExportTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo"), "Accessors", ((object)33554507)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Metadata", StandardDictionaryGeneratorStub.c("ModelType", "NationalInstruments.Controls.SourceModel.PictureDisplayModel", "ExportTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo"), "Accessors", 33554507))};
     }
     
     /// <summary>
@@ -26,7 +26,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "LVColorBox"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVColorBoxModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663767)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVColorBoxModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663767))};
     }
     
     /// <summary>
@@ -39,7 +39,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "UrlImage"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.UrlImageModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663793)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.UrlImageModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663793))};
     }
     
     /// <summary>
@@ -50,7 +50,7 @@ internal static partial class ExportsDefinitions0 {
         // ModelType holds the full model type name as a string, and only the text in that string
         // ties this entry to the model.
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Metadata", StandardDictionaryGeneratorStub.c("ModelType", "NationalInstruments.Controls.SourceModel.UrlImageModel", "ExportTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo"), "Accessors", ((object)33554510)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Metadata", StandardDictionaryGeneratorStub.c("ModelType", "NationalInstruments.Controls.SourceModel.UrlImageModel", "ExportTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo"), "Accessors", 33554510))};
     }
     
     /// <summary>
@@ -62,7 +62,7 @@ internal static partial class ExportsDefinitions0 {
         // ExportTypeIdentity is the framework TypeConverter type, so an import typed as
         // TypeConverter matches this export.
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregateType", "ConvertedTypeTag", "LVDataGridColumnAggregateType", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", ((object)33554511)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregateType", "ConvertedTypeTag", "LVDataGridColumnAggregateType", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33554511))};
     }
     
     /// <summary>
@@ -73,7 +73,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "LVDataGridColumnAggregate"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregateModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663807)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregateModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663807))};
     }
     
     /// <summary>
@@ -86,7 +86,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "LVDataGridColumnAggregates"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregatesModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663829)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LVDataGridColumnAggregatesModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663829))};
     }
     
     /// <summary>
@@ -97,7 +97,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "ScaleLegend"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.ScaleLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663841)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.ScaleLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663841))};
     }
     
     /// <summary>
@@ -108,7 +108,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "PlotLegend"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.PlotLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663859)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.PlotLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663859))};
     }
     
     /// <summary>
@@ -119,7 +119,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "LayoutPanel"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LayoutPanelModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663881)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.LayoutPanelModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663881))};
     }
     
     /// <summary>
@@ -130,7 +130,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[] {
                                 "ListBoxSelector"}, "XmlNamespace", new string[] {
-                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.ListBoxSelectorModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", ((object)System.Reflection.MemberTypes.Method), "Accessors", ((object)100663886)))};
+                                "http://www.ni.com/Controls.LabVIEW.Design"}, "ExportTypeIdentity", "NationalInstruments.Controls.SourceModel.ListBoxSelectorModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663886))};
     }
     
     /// <summary>
@@ -142,7 +142,7 @@ internal static partial class ExportsDefinitions0 {
         // The proxy type is named only by a string. Renaming or moving ArrayViewerProxy still
         // compiles, but it leaves this entry naming a type that no longer exists.
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.ArrayViewerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554522)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.ArrayViewerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554522))};
     }
     
     /// <summary>
@@ -150,7 +150,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ju(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.AxisProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554523)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.AxisProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554523))};
     }
     
     /// <summary>
@@ -159,7 +159,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> jv(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CartesianGraphBaseProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554524)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CartesianGraphBaseProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554524))};
     }
     
     /// <summary>
@@ -167,7 +167,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> jw(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CheckBoxProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554525)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CheckBoxProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554525))};
     }
     
     /// <summary>
@@ -175,7 +175,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> jx(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CursorProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554526)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.CursorProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554526))};
     }
     
     /// <summary>
@@ -183,7 +183,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> jy(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.EnumSelectorProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554527)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.EnumSelectorProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554527))};
     }
     
     /// <summary>
@@ -192,7 +192,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> jz(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.PanelRuntime.FrontPanelCanvasProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554528)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.PanelRuntime.FrontPanelCanvasProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554528))};
     }
     
     /// <summary>
@@ -200,7 +200,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ka(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.IntensityGraphBaseProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554529)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.IntensityGraphBaseProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554529))};
     }
     
     /// <summary>
@@ -208,7 +208,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kb(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.LinearNumericPointerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554530)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.LinearNumericPointerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554530))};
     }
     
     /// <summary>
@@ -216,7 +216,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kc(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericScaleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554531)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericScaleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554531))};
     }
     
     /// <summary>
@@ -225,7 +225,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kd(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554532)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554532))};
     }
     
     /// <summary>
@@ -235,7 +235,7 @@ internal static partial class ExportsDefinitions0 {
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ke(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         // The type name must match the Double proxy exactly, including case.
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxDoubleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554534)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxDoubleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554534))};
     }
     
     /// <summary>
@@ -243,7 +243,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kf(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxSingleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554535)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxSingleProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554535))};
     }
     
     /// <summary>
@@ -251,7 +251,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kg(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt64Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554536)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt64Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554536))};
     }
     
     /// <summary>
@@ -259,7 +259,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kh(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt32Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554537)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt32Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554537))};
     }
     
     /// <summary>
@@ -267,7 +267,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ki(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt16Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554538)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt16Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554538))};
     }
     
     /// <summary>
@@ -275,7 +275,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kj(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt8Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554539)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxInt8Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554539))};
     }
     
     /// <summary>
@@ -283,7 +283,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kk(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt64Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554540)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt64Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554540))};
     }
     
     /// <summary>
@@ -291,7 +291,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kl(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt32Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554541)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt32Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554541))};
     }
     
     /// <summary>
@@ -299,7 +299,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> km(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt16Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554542)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt16Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554542))};
     }
     
     /// <summary>
@@ -307,7 +307,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kn(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt8Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554543)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxUInt8Proxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554543))};
     }
     
     /// <summary>
@@ -315,7 +315,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ko(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxNumberProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554544)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.NumericTextBoxNumberProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554544))};
     }
     
     /// <summary>
@@ -323,7 +323,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kp(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.PlotProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554545)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.PlotProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554545))};
     }
     
     /// <summary>
@@ -331,7 +331,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kq(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.RadialNumericPointerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554546)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.RadialNumericPointerProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554546))};
     }
     
     /// <summary>
@@ -339,7 +339,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> kr(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.RadioButtonGroupProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554547)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.RadioButtonGroupProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554547))};
     }
     
     /// <summary>
@@ -347,7 +347,7 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ks(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.TreeControlProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554548)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.Controls.Runtime.TreeControlProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554548))};
     }
     
     /// <summary>
@@ -360,7 +360,7 @@ internal static partial class ExportsDefinitions0 {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
                 CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.ITypeServiceProvider", "Metadata", StandardDictionaryGeneratorStub.d("ProvidedInterface", new string[] {
                                 "NationalInstruments.Dfir.IPropertyNodeTypeHelper"}, "RequiredKeywords", new string[] {
-                                "ReferenceType"}, "ExportTypeIdentity", "NationalInstruments.SourceModel.ITypeServiceProvider"), "Accessors", ((object)33554549)))};
+                                "ReferenceType"}, "ExportTypeIdentity", "NationalInstruments.SourceModel.ITypeServiceProvider"), "Accessors", 33554549))};
     }
     
     /// <summary>
@@ -369,6 +369,6 @@ internal static partial class ExportsDefinitions0 {
     /// </summary>
     internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ku(System.ComponentModel.Composition.Primitives.ComposablePartDefinition partdefinition) {
         return new System.ComponentModel.Composition.Primitives.ExportDefinition[] {
-                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.PanelRuntime.ControlReferenceProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", ((object)33554550)))};
+                CachingStub0.CreateExportDefinition(partdefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Dfir.IPropertyNodeFilter", "Metadata", StandardDictionaryGeneratorStub.d("SupportedProxyTypeName", "NationalInstruments.PanelRuntime.ControlReferenceProxy", "UniqueIdentifier", "", "ExportTypeIdentity", "NationalInstruments.Dfir.IPropertyNodeFilter"), "Accessors", 33554550))};
     }
 }
